@@ -1,0 +1,32 @@
+using Models.Base;
+using System.ComponentModel.DataAnnotations;
+using MultiLanguageCommonRes = Models.ERP.Resources.INV.InventoryCommonRes;
+
+namespace Models.ERP.INV
+{
+    public class ItemTypeModel
+    {
+        public int? ItemTypeCode { get; set; }
+
+        [Display(ResourceType = typeof(MultiLanguageCommonRes), Name = "NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "NameExceededMaxLength")]
+        public string Name { get; set; }
+
+        [Display(ResourceType = typeof(MultiLanguageCommonRes), Name = "Arabic_NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
+        public string Arabic_Name { get; set; }
+
+
+        [Display(ResourceType = typeof(MultiLanguageCommonRes), Name = "ParentLabel")]
+        public int? ParentId { get; set; }
+
+        public CreateModifyModel Audit { get; set; }
+
+        public ItemTypeModel()
+        {
+            Audit = new CreateModifyModel();
+        }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Models.ERP.GL
+{
+    public class CustomAccountsChartTaxValueModel
+    {
+        public TaxesTypeModel Taxes { get; set; }
+        public AccountsChartModel Accountschart { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using Models.Base;
+using Models.ERP.Resources.INV;
+using System.ComponentModel.DataAnnotations;
+
+namespace Models.ERP.INV
+{
+    public class ItemUnitModel
+    {
+        public int? ItemUnitCode { get; set; }
+
+        [Display(ResourceType = typeof(InventoryCommonRes), Name = "NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "NameExceededMaxLength")]
+
+        public string Name { get; set; }
+
+
+        [Display(ResourceType = typeof(InventoryCommonRes), Name = "Arabic_NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
+        public string Arabic_Name { get; set; }
+
+        public CreateModifyModel Audit { get; set; }
+
+
+        public ItemUnitModel()
+        {
+            Audit = new CreateModifyModel();
+        }
+    }
+}

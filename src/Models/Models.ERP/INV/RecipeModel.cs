@@ -1,0 +1,9 @@
+namespace Models.ERP.INV
+{
+    public class RecipeModel
+    {
+        public int? RecipeCode { get; set; }
+        public string Name { get; set; }
+        public string Arabic_Name { get; set; }
+    }
+}
