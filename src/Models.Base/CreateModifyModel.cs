@@ -1,0 +1,7 @@
+namespace Models.Base
+{
+    public class CreateModifyModel
+    {
+        public int CreatedBy { get; set; }
+    }
+}
