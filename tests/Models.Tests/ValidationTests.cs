@@ -126,7 +126,7 @@ namespace Models.Tests
             var otherStore = new StoreTransactionMasterModel { IndicatorType = 3, TransactionStoreCode = 1, TransactionToStoreCode = 2 };
             var notTransfer = new StoreTransactionMasterModel { IndicatorType = 1, TransactionStoreCode = 1, TransactionToStoreCode = 1 };
 
-            Assert.Equal(new[] { "ToStoreCode: Store code should not to be same to Store code " }, Validate(transfer));
+            Assert.Equal(new[] { "TransactionToStoreCode: Store code should not to be same to Store code " }, Validate(transfer));
             Assert.Empty(Validate(otherStore));
             Assert.Empty(Validate(notTransfer));
         }

@@ -134,7 +134,7 @@ namespace Models.ERP.INV
             {
                 if (TransactionStoreCode == TransactionToStoreCode)
                 {
-                    yield return new ValidationResult(StoreTransactionRes.StoreCodeShouldNotToBeSameToStoreCode, new[] { "ToStoreCode" });
+                    yield return new ValidationResult(StoreTransactionRes.StoreCodeShouldNotToBeSameToStoreCode, new[] { nameof(TransactionToStoreCode) });
                 }
             }
         }
