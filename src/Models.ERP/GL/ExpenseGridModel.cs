@@ -1,7 +1,7 @@
 using Models.ERP.Resources.GL;
 using Models.ERP.Resources.INV;
 using System.ComponentModel.DataAnnotations;
-using Res = Models.Base.Resources.CommonRes;
+using CommonRes = Models.Base.Resources.CommonRes;
 namespace Models.ERP.GL
 {
 
@@ -19,7 +19,7 @@ namespace Models.ERP.GL
         [Display(ResourceType = typeof(GenerlLedgerCommonRes), Name = "ExpensesCategoryCodeLabel")]
         [Required(ErrorMessageResourceType = typeof(GenerlLedgerCommonRes), ErrorMessageResourceName = "ExpensesCategoryCodeRequired")]
         public int ExpensesCategoryCode { get; set; }
-        [Display(ResourceType = typeof(Res), Name = "MsgDefault")]
+        [Display(ResourceType = typeof(CommonRes), Name = "MsgDefault")]
         public bool IsDefault { get; set; }
         [Display(ResourceType = typeof(GenerlLedgerCommonRes), Name = "IsVisibleLabel")]
         public bool IsActive { get; set; }

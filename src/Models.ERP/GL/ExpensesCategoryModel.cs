@@ -2,7 +2,7 @@ using Models.Base;
 using Models.ERP.Resources.GL;
 using Models.ERP.Resources.INV;
 using System.ComponentModel.DataAnnotations;
-using Res = Models.Base.Resources.CommonRes;
+using CommonRes = Models.Base.Resources.CommonRes;
 namespace Models.ERP.GL
 {
     public class ExpensesCategoryModel
@@ -20,7 +20,7 @@ namespace Models.ERP.GL
         [Required(ErrorMessageResourceType = typeof(GenerlLedgerCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
         [MaxLength(150, ErrorMessageResourceType = typeof(GenerlLedgerCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
         public string Arabic_Name { get; set; }
-        [Display(ResourceType = typeof(Res), Name = "MsgDefault")]
+        [Display(ResourceType = typeof(CommonRes), Name = "MsgDefault")]
         public bool IsDefault { get; set; }
         [Display(ResourceType = typeof(GenerlLedgerCommonRes), Name = "IsVisibleLabel")]
         public bool IsActive { get; set; }

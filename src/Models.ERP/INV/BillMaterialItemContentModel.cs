@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
-using Common = Models.ERP.Resources.INV.InventoryCommonRes;
-using ItemCardCommonRes = Models.ERP.Resources.INV.ItemCardRes;
+using InventoryCommonRes = Models.ERP.Resources.INV.InventoryCommonRes;
+using ItemCardRes = Models.ERP.Resources.INV.ItemCardRes;
 using BillMaterialRes = Models.ERP.Resources.INV.BillMaterialRes;
 
 namespace Models.ERP.INV
@@ -14,7 +14,7 @@ namespace Models.ERP.INV
         [Required(ErrorMessageResourceType = typeof(BillMaterialRes), ErrorMessageResourceName = "MsgItemRequired")]
         public int ItemCardCode { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "MsgSelectItemUnit")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgSelectItemUnit")]
         public int ItemUnitCode { get; set; }
 
         [Required(ErrorMessageResourceType = typeof(BillMaterialRes), ErrorMessageResourceName = "MsgQuantityRequired")]

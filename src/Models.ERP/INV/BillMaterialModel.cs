@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using BillMaterialRes = Models.ERP.Resources.INV.BillMaterialRes;
-using ItemCardCommonRes = Models.ERP.Resources.INV.ItemCardRes;
+using ItemCardRes = Models.ERP.Resources.INV.ItemCardRes;
 
 namespace Models.ERP.INV
 {
@@ -20,7 +20,7 @@ namespace Models.ERP.INV
         [Range(1, double.MaxValue, ErrorMessageResourceType = typeof(BillMaterialRes), ErrorMessageResourceName = "MsgQuantityValidation")]
         public double Quantity { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "MsgSelectItemUnit")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgSelectItemUnit")]
         public int ItemUnitCode { get; set; }
 
         public int RecipeCode { get; set; }

@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using ItemcardRes = Models.ERP.Resources.INV.ItemCardRes;
+using ItemCardRes = Models.ERP.Resources.INV.ItemCardRes;
 
 namespace Models.ERP.INV
 {
@@ -9,7 +9,7 @@ namespace Models.ERP.INV
 
         public int ItemCardCode { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemcardRes), ErrorMessageResourceName = "MsgSelectItemCardAlternative")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgSelectItemCardAlternative")]
         public int AlternativeItemCardCode { get; set; }
     }
 }

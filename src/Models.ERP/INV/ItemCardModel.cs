@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
-using MultiLanguageCommonRes = Models.ERP.Resources.INV.InventoryCommonRes;
-using ItemCardCommonRes = Models.ERP.Resources.INV.ItemCardRes;
+using InventoryCommonRes = Models.ERP.Resources.INV.InventoryCommonRes;
+using ItemCardRes = Models.ERP.Resources.INV.ItemCardRes;
 
 namespace Models.ERP.INV
 {
@@ -9,42 +9,42 @@ namespace Models.ERP.INV
     {
         public int? ItemCardCode { get; set; }
 
-        [RegularExpression("^[A-Za-z0-9-]*$", ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "MsgSpecialCharactersNotAllowed")]
+        [RegularExpression("^[A-Za-z0-9-]*$", ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "MsgSpecialCharactersNotAllowed")]
         public string ItemCardSerial { get; set; }
 
-        [Display(ResourceType = typeof(MultiLanguageCommonRes), Name = "NameLabel")]
-        [Required(ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "NameRequired")]
-        [MaxLength(250, ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "NameExceededMaxLength")]
+        [Display(ResourceType = typeof(InventoryCommonRes), Name = "NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "NameExceededMaxLength")]
         public string Name { get; set; }
 
-        [Display(ResourceType = typeof(MultiLanguageCommonRes), Name = "Arabic_NameLabel")]
-        [Required(ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
-        [MaxLength(250, ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
+        [Display(ResourceType = typeof(InventoryCommonRes), Name = "Arabic_NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
         public string Arabic_Name { get; set; }
 
-        [Display(ResourceType = typeof(ItemCardCommonRes), Name = "DescriptionEnLabel")]
-        [Required(ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "DescriptionEnRequired")]
-        [MaxLength(250, ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "DescriptionEnExceededMaxLength")]
+        [Display(ResourceType = typeof(ItemCardRes), Name = "DescriptionEnLabel")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "DescriptionEnRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "DescriptionEnExceededMaxLength")]
         public string DescriptionEn { get; set; }
 
-        [Display(ResourceType = typeof(ItemCardCommonRes), Name = "DescriptionArLabel")]
-        [Required(ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "DescriptionArRequired")]
-        [MaxLength(250, ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "DescriptionArExceededMaxLength")]
+        [Display(ResourceType = typeof(ItemCardRes), Name = "DescriptionArLabel")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "DescriptionArRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "DescriptionArExceededMaxLength")]
         public string DescriptionAr { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "MsgSelectNatureItem")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgSelectNatureItem")]
         public int NatureItemCode { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "MsgSelectItemCategory")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgSelectItemCategory")]
         public int ItemCategoryCode { get; set; }
 
-        [Display(ResourceType = typeof(ItemCardCommonRes), Name = "ItemGroupLabel")]
+        [Display(ResourceType = typeof(ItemCardRes), Name = "ItemGroupLabel")]
 
-        [Required(ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "ItemGroupRequired")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "ItemGroupRequired")]
         public int ItemGroupCode { get; set; }
 
-        [Display(ResourceType = typeof(ItemCardCommonRes), Name = "ItemTypeLabel")]
-        [Required(ErrorMessageResourceType = typeof(ItemCardCommonRes), ErrorMessageResourceName = "ItemTypeRequired")]
+        [Display(ResourceType = typeof(ItemCardRes), Name = "ItemTypeLabel")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "ItemTypeRequired")]
         public int ItemTypeCode { get; set; }
 
         public string ItemImage { get; set; }
@@ -77,7 +77,7 @@ namespace Models.ERP.INV
 
         public bool Overdraft { get; set; }
 
-        [Display(ResourceType = typeof(ItemCardCommonRes), Name = "OverdraftQuantityLabel")]
+        [Display(ResourceType = typeof(ItemCardRes), Name = "OverdraftQuantityLabel")]
         public double? OverdraftQuantity { get; set; }
 
         public List<ItemCardUnitModel> ItemCardUnit { get; set; }

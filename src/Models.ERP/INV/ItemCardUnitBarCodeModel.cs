@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using ItemcardRes = Models.ERP.Resources.INV.ItemCardRes;
+using ItemCardRes = Models.ERP.Resources.INV.ItemCardRes;
 
 namespace Models.ERP.INV
 {
@@ -11,7 +11,7 @@ namespace Models.ERP.INV
 
         public int ItemUnitCode { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemcardRes), ErrorMessageResourceName = "MsgEnterBarCode")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgEnterBarCode")]
         public string BarCode { get; set; }
     }
 }

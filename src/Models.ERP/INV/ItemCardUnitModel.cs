@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using ItemcardRes = Models.ERP.Resources.INV.ItemCardRes;
+using ItemCardRes = Models.ERP.Resources.INV.ItemCardRes;
 
 namespace Models.ERP.INV
 {
@@ -9,18 +9,18 @@ namespace Models.ERP.INV
 
         public int ItemCardCode { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemcardRes), ErrorMessageResourceName = "MsgSelectItemUnit")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgSelectItemUnit")]
         public int ItemUnitCode { get; set; }
 
         public bool IsDefault { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemcardRes), ErrorMessageResourceName = "MsgEnterFactor")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgEnterFactor")]
         public double Factor { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemcardRes), ErrorMessageResourceName = "MsgEnterPurchasePrice")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgEnterPurchasePrice")]
         public double PurchasePrice { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ItemcardRes), ErrorMessageResourceName = "MsgEnterSellPrice")]
+        [Required(ErrorMessageResourceType = typeof(ItemCardRes), ErrorMessageResourceName = "MsgEnterSellPrice")]
         public double SellPrice { get; set; }
 
         public ItemUnitModel ItemUnit { get; set; }

@@ -1,6 +1,6 @@
 using Models.Base;
 using System.ComponentModel.DataAnnotations;
-using MultiLanguageCommonRes = Models.ERP.Resources.INV.InventoryCommonRes;
+using InventoryCommonRes = Models.ERP.Resources.INV.InventoryCommonRes;
 
 namespace Models.ERP.INV
 {
@@ -9,14 +9,14 @@ namespace Models.ERP.INV
 
         public int? ItemCategoryCode { get; set; }
 
-        [Display(ResourceType = typeof(MultiLanguageCommonRes), Name = "NameLabel")]
-        [Required(ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "NameRequired")]
-        [MaxLength(250, ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "NameExceededMaxLength")]
+        [Display(ResourceType = typeof(InventoryCommonRes), Name = "NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "NameExceededMaxLength")]
         public string Name { get; set; }
 
-        [Display(ResourceType = typeof(MultiLanguageCommonRes), Name = "Arabic_NameLabel")]
-        [Required(ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
-        [MaxLength(250, ErrorMessageResourceType = typeof(MultiLanguageCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
+        [Display(ResourceType = typeof(InventoryCommonRes), Name = "Arabic_NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(InventoryCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
         public string Arabic_Name { get; set; }
 
         public CreateModifyModel Audit { get; set; }

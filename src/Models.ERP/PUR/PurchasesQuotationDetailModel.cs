@@ -1,5 +1,5 @@
 using System.ComponentModel.DataAnnotations;
-using ModelResPurchase=Models.ERP.Resources.PUR.PurchaseRes;
+using PurchaseRes = Models.ERP.Resources.PUR.PurchaseRes;
 
 namespace Models.ERP.PUR
 {
@@ -15,7 +15,7 @@ namespace Models.ERP.PUR
 
         public decimal Quantity { get; set; }
 
-        [Required(ErrorMessageResourceType = typeof(ModelResPurchase), ErrorMessageResourceName = "MsgUnitPriceRequired")]
+        [Required(ErrorMessageResourceType = typeof(PurchaseRes), ErrorMessageResourceName = "MsgUnitPriceRequired")]
         public decimal UnitPrice { get; set; }
 
         public decimal TotalPrice { get; set; }
