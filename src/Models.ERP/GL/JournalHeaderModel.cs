@@ -44,7 +44,7 @@ namespace Models.ERP.GL
             { 
                 if(!YearMonth.HasValue)
                     return JournalTypeFinancialBranchSerial.ToString();
-                return string.Format("{0:00}-{1}", YearMonth, JournalTypeFinancialBranchSerial); ;
+                return string.Format("{0:00}-{1}", YearMonth, JournalTypeFinancialBranchSerial);
             } 
         }
 
@@ -58,7 +58,7 @@ namespace Models.ERP.GL
         [Required(ErrorMessageResourceType = typeof(JournalHeaderRes), ErrorMessageResourceName = nameof(JournalHeaderRes.JournalTypeRequired))]
         public Int32 JournalTypeCode { get; set; }
 
-        [Display(ResourceType = typeof(CommonRes), Name = (nameof(CommonRes.Year)))]
+        [Display(ResourceType = typeof(CommonRes), Name = nameof(CommonRes.Year))]
         public Int32 Year { get; set; }
 
         [DisplayFormat(ApplyFormatInEditMode = true, DataFormatString = "{0:yyyy-MM-dd}")]

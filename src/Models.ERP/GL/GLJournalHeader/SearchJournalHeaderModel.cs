@@ -23,12 +23,12 @@ namespace Models.ERP.GL
 
                 if (valuesArr.Length == 2)
                 {
-                    if (!int.TryParse(valuesArr[0], out int periodYear))
+                    if (!int.TryParse(valuesArr[0], out int yearMonth))
                     {
                         SrchYearMonth = null;
                     }
                     else
-                        SrchYearMonth = periodYear;
+                        SrchYearMonth = yearMonth;
 
                     if (!int.TryParse(valuesArr[1], out int journalHeaderSerial))
                     {
@@ -54,19 +54,19 @@ namespace Models.ERP.GL
 
                 if (valuesArr.Length == 2)
                 {
-                    if (!int.TryParse(valuesArr[0], out int periodYear))
+                    if (!int.TryParse(valuesArr[0], out int yearMonth))
                     {
                         SrchYearMonth = null;
                     }
                     else
-                        SrchYearMonth = periodYear;
+                        SrchYearMonth = yearMonth;
 
-                    if (!int.TryParse(valuesArr[1], out int journalHeaderSerial))
+                    if (!int.TryParse(valuesArr[1], out int journalTypeFinancialBranchSerial))
                     {
                         SrchJournalTypeFinancialBranchSerial = null;
                     }
                     else
-                        SrchJournalTypeFinancialBranchSerial = journalHeaderSerial;
+                        SrchJournalTypeFinancialBranchSerial = journalTypeFinancialBranchSerial;
 
                 }
                 else
