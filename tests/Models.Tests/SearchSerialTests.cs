@@ -60,5 +60,21 @@ namespace Models.Tests
             Assert.Equal(4, search.SrchJournalTypeFinancialBranchSerial);
             Assert.Equal(8, search.SrchYearMonth);
         }
+
+        [Fact]
+        public void ABranchSerialAloneKeepsTheMonthOfTheHeaderSerial()
+        {
+            var search = new SearchJournalHeaderModel
+            {
+                SrchJournalHeaderSerialStr = "07-15",
+                SrchJournalTypeFinancialBranchSerialStr = "4"
+            };
+
+            search.ProcessSrchJournalHeaderSerialStr();
+
+            Assert.Equal(7, search.SrchYearMonth);
+            Assert.Equal(15, search.SrchJournalHeaderSerial);
+            Assert.Equal(4, search.SrchJournalTypeFinancialBranchSerial);
+        }
     }
 }

@@ -75,7 +75,8 @@ namespace Models.ERP.GL
                         SrchJournalTypeFinancialBranchSerial = singleSerial;
                     else
                         SrchJournalTypeFinancialBranchSerial = null;
-                    SrchYearMonth = null;
+                    if (string.IsNullOrEmpty(SrchJournalHeaderSerialStr))
+                        SrchYearMonth = null;
                 }
             }
         }
